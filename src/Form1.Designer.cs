@@ -93,7 +93,7 @@ namespace GlassButton
             ribbonCircleButton8.ColorStroke = System.Drawing.Color.Navy;
             ribbonCircleButton8.FlatAppearance.BorderSize = 0;
             ribbonCircleButton8.FlatStyle = FlatStyle.Flat;
-            ribbonCircleButton8.Image = (System.Drawing.Image)global::GlassButton.Properties.Resources.system;
+            ribbonCircleButton8.Image = global::GlassButton.Properties.Resources.system;
             ribbonCircleButton8.ImgOffset = new System.Drawing.Point(14, 14);
             ribbonCircleButton8.ImgScale = 72;
             ribbonCircleButton8.Location = new System.Drawing.Point(288, 292);
@@ -114,7 +114,7 @@ namespace GlassButton
             ribbonCircleButton9.ColorStroke = System.Drawing.Color.Navy;
             ribbonCircleButton9.FlatAppearance.BorderSize = 0;
             ribbonCircleButton9.FlatStyle = FlatStyle.Flat;
-            ribbonCircleButton9.Image = (System.Drawing.Image)global::GlassButton.Properties.Resources.stock_folder;
+            ribbonCircleButton9.Image = global::GlassButton.Properties.Resources.stock_folder;
             ribbonCircleButton9.ImgOffset = new System.Drawing.Point(14, 14);
             ribbonCircleButton9.ImgScale = 72;
             ribbonCircleButton9.Location = new System.Drawing.Point(72, 292);
@@ -156,7 +156,7 @@ namespace GlassButton
             ribbonCircleButton2.ColorStroke = System.Drawing.Color.Navy;
             ribbonCircleButton2.FlatAppearance.BorderSize = 0;
             ribbonCircleButton2.FlatStyle = FlatStyle.Flat;
-            ribbonCircleButton2.Image = (System.Drawing.Image)global::GlassButton.Properties.Resources.gnome_terminal;
+            ribbonCircleButton2.Image = global::GlassButton.Properties.Resources.gnome_terminal;
             ribbonCircleButton2.ImgOffset = new System.Drawing.Point(14, 14);
             ribbonCircleButton2.ImgScale = 72;
             ribbonCircleButton2.Location = new System.Drawing.Point(341, 173);
@@ -177,7 +177,7 @@ namespace GlassButton
             ribbonCircleButton5.ColorStroke = System.Drawing.Color.Navy;
             ribbonCircleButton5.FlatAppearance.BorderSize = 0;
             ribbonCircleButton5.FlatStyle = FlatStyle.Flat;
-            ribbonCircleButton5.Image = (System.Drawing.Image)global::GlassButton.Properties.Resources.reload;
+            ribbonCircleButton5.Image = global::GlassButton.Properties.Resources.reload;
             ribbonCircleButton5.ImgOffset = new System.Drawing.Point(14, 14);
             ribbonCircleButton5.ImgScale = 72;
             ribbonCircleButton5.Location = new System.Drawing.Point(178, 23);
@@ -198,7 +198,7 @@ namespace GlassButton
             ribbonCircleButton4.ColorStroke = System.Drawing.Color.Navy;
             ribbonCircleButton4.FlatAppearance.BorderSize = 0;
             ribbonCircleButton4.FlatStyle = FlatStyle.Flat;
-            ribbonCircleButton4.Image = (System.Drawing.Image)global::GlassButton.Properties.Resources.forward;
+            ribbonCircleButton4.Image = global::GlassButton.Properties.Resources.forward;
             ribbonCircleButton4.ImgOffset = new System.Drawing.Point(14, 14);
             ribbonCircleButton4.ImgScale = 72;
             ribbonCircleButton4.Location = new System.Drawing.Point(288, 63);
@@ -219,7 +219,7 @@ namespace GlassButton
             ribbonCircleButton3.ColorStroke = System.Drawing.Color.Navy;
             ribbonCircleButton3.FlatAppearance.BorderSize = 0;
             ribbonCircleButton3.FlatStyle = FlatStyle.Flat;
-            ribbonCircleButton3.Image = (System.Drawing.Image)global::GlassButton.Properties.Resources.back;
+            ribbonCircleButton3.Image = global::GlassButton.Properties.Resources.back;
             ribbonCircleButton3.ImgOffset = new System.Drawing.Point(14, 14);
             ribbonCircleButton3.ImgScale = 72;
             ribbonCircleButton3.Location = new System.Drawing.Point(72, 63);
